@@ -49,4 +49,50 @@ namespace ALVOTIX.Presentation.Common
 
         #endregion
     }
+
+    /// <summary>
+    /// представляет базовый тип класса-презентера без входящего параметра
+    /// </summary>
+    public abstract class BasePresenter<TView> : IPresenter where TView : IView
+    {
+        #region «Поля и свойства»
+
+        /// <summary>
+        /// возвращает экземпляр вью, ассоциированнной с данным презентером
+        /// </summary>
+        protected TView View { get; private set; }
+        /// <summary>
+        /// возвращает экземпляр контроллера приложения, с которым ассоциирован данный презентер
+        /// </summary>
+        protected IApplicationController Controller { get; private set; }
+
+        #endregion
+
+        #region «Конструкторы»
+
+        /// <summary>
+        /// инициализрует новый экземпляр класса BasePresenter
+        /// </summary>
+        /// <param name="controller">ссылка на контроллер приложения</param>
+        /// <param name="view">ссылка на вью, связанную с данным презентером</param>
+        protected BasePresenter(IApplicationController controller, TView view)
+        {
+            Controller = controller;
+            View = view;
+        }
+
+        #endregion
+
+        #region «Методы»
+
+        /// <summary>
+        /// запускает презентер: показывает вью
+        /// </summary>
+        public void Run()
+        {
+            View.Show();
+        }
+
+        #endregion
+    }
 }

@@ -501,9 +501,7 @@ namespace ALVOTIX.Presentation.Presenters
                     return;
                 try
                 {
-                    // The configuration is cleared before reading, so a failed read leaves it
-                    // empty while the view still shows the old data.
-                    _service.ClearConfiguration();
+                    // A failed read leaves the configuration, and the view, as they were.
                     await _service.ReadFromFileAsync(filename);
                     OnViewLoading();
                     _saveInfo.SaveFileName = filename;
@@ -562,7 +560,6 @@ namespace ALVOTIX.Presentation.Presenters
             {
                 try
                 {
-                    _service.ClearConfiguration();
                     // чтение конфигурации
                     var progress = new Progress<int>(_service_ReadFromEepromProgressChanged);
                     await _service.ReadFromEepromAsync(_port, progress);

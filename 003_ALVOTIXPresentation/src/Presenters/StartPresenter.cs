@@ -1,6 +1,8 @@
 using ALVOTIX.Model;
+using ALVOTIX.Model.Data;
 using ALVOTIX.Presentation.Common;
 using ALVOTIX.Presentation.Views;
+using System;
 
 namespace ALVOTIX.Presentation.Presenters
 {
@@ -15,6 +17,10 @@ namespace ALVOTIX.Presentation.Presenters
         /// сервис загрузки
         /// </summary>
         private readonly ILoadingService _service;
+        /// <summary>
+        /// ссылка на сохраненную информацию
+        /// </summary>
+        private readonly SaveInfo _saveInfo;
 
         #endregion
 
@@ -26,13 +32,16 @@ namespace ALVOTIX.Presentation.Presenters
         /// <param name="controller">ссылка на контроллер</param>
         /// <param name="view">ссылка на вью данного презентера</param>
         /// <param name="service">ссылка на сервис</param>
-        public StartPresenter(IApplicationController controller, IStartView view, ILoadingService service)
+        /// <param name="saveinfo">ссылка на сохраненные настройки</param>
+        public StartPresenter(IApplicationController controller, IStartView view, ILoadingService service, SaveInfo saveinfo)
             : base(controller, view)
         {
             _service = service;
+            _saveInfo = saveinfo;
             // The handler is attached once in the constructor, so each presenter instance reacts
             // to the new-configuration button only through this single subscription.
             View.NewConfButtonClick += () => OnNewConfButtonClick();
+            View.LoadConfButtonClick += () => OnLoadConfButtonClick();
         }
 
         #endregion
@@ -54,9 +63,25 @@ namespace ALVOTIX.Presentation.Presenters
         /// <summary>
         /// вызывается при щелчке о нкнопке LoadConfButton
         /// </summary>
-        private void OnLoadConfButtonClick()
+        private async void OnLoadConfButtonClick()
         {
-
+            string filename = View.AskForReadFilename();
+            if (string.IsNullOrEmpty(filename))
+                return;
+            try
+            {
+                await _service.ReadFromFileAsync(filename);
+            }
+            catch (Exception e)
+            {
+                // начальное окно остается открытым
+                View.SetError(e.Message);
+                return;
+            }
+            _saveInfo.SaveFileName = filename;
+            _saveInfo.HaveUnsavedChanges = false;
+            Controller.Run<ConfigurationPresenter>();
+            View.Close();
         }
 
         #endregion

@@ -11,5 +11,8 @@ namespace ALVOTIX.Presentation.Views
         event Action Loading;
         event Action NewConfButtonClick;
         event Action LoadConfButtonClick;
+
+        string AskForReadFilename();
+        void SetError(string error);
     }
 }
