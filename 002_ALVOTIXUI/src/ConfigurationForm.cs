@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ALVOTIX.Presentation.Views;
-using ALVOTIX.Presentation.Commands;
 
 namespace ALVOTIX.UI
 {
@@ -442,30 +442,344 @@ namespace ALVOTIX.UI
         /// </summary>
         public void Show()
         {
-            // Making this form the context's MainForm ties the message loop to it, so closing this
-            // form ends Application.Run and the loop started here.
+            // A context that already has a main form has its message loop running: this form
+            // then takes over as the main form and is shown modelessly inside that loop, and the
+            // call returns at once. Otherwise the loop starts here and runs until the main form
+            // of the moment closes.
+            bool running = _context.MainForm != null;
             _context.MainForm = this;
-            // Application.Run throws InvalidOperationException when a message loop is already
-            // running on this thread. In that case the form is shown modelessly inside the
-            // existing loop, and the call returns at once instead of blocking until the form
-            // closes.
-            try
-            { System.Windows.Forms.Application.Run(_context); }
-            catch(InvalidOperationException)
-            { base.Show(); }
+            if (running) base.Show(); else System.Windows.Forms.Application.Run(_context);
         }
 
         /// <summary>
         /// Load runs once, before the form is first displayed, whichever path Show takes. The grids
-        /// are arranged first so that a handler of CreateNewConfiguration finds the grid lists
-        /// filled in.
+        /// are arranged first so that a handler of Loading finds the grid lists filled in.
         /// </summary>
         private void ConfigurationForm_Load(object sender, EventArgs e)
         {
             CreateForm();
-            // With no subscriber the form opens with only its empty grids and no configuration is
-            // created. The null check keeps an unsubscribed event from throwing here.
-            if (CreateNewConfiguration != null) CreateNewConfiguration();
+            // With no subscriber the form opens with only its empty grids. The null check keeps
+            // an unsubscribed event from throwing here.
+            if (Loading != null) Loading();
         }
+
+        #region IConfigurationView
+
+        public event Action Loading;
+        public event Action<int, int> RelayClick;
+        public event Action<int, int> ZoneClick;
+        public event Action<int> RelayUnionClick;
+        public event Action<int> RelayFunctionClick;
+        public event Action<int> RelayDelayClick;
+        public event Action AddSensorsClick;
+        /// <summary>
+        /// Hides Control.DragDrop: the view reports a dropped sensor row by the two sensor numbers.
+        /// </summary>
+        public new event Action<int, int> DragDrop;
+        public event Action<int, string> SensorTextChanged;
+        public event Action WriteButtonClick;
+        public event Action NewConfMenuClick;
+        public event Action<bool> SaveSaveAsMenuItemClick;
+        public event Action ReadFromFileMenuClick;
+        public event Action ReadFromEepromMenuClick;
+        public event Action ViewClosed;
+
+        /// <summary>
+        /// Sensors are numbered 1 to 32 in rows of 8 per module, relays 1 to 16 in columns of 4 per
+        /// board, zones 1 to 8 in the columns of each module's zone grid.
+        /// </summary>
+        public void SetSensorID(int row, string content)
+        {
+            Sensors[(row - 1) / 8].Rows[(row - 1) % 8].Cells[0].Value = content;
+        }
+
+        public void SetSensorText(int row, string Text)
+        {
+            Sensors[(row - 1) / 8].Rows[(row - 1) % 8].Cells[1].Value = Text;
+        }
+
+        public void SetRelay(int col, int row, int state)
+        {
+            Relais[(row - 1) / 8][(col - 1) / 4].Rows[(row - 1) % 8].Cells[(col - 1) % 4].Value = Picture(state);
+        }
+
+        public void SetRelayUnion(int col, int union)
+        {
+            RelaisSettings[(col - 1) / 4].Rows[0].Cells[(col - 1) % 4].Value = Picture(union);
+        }
+
+        public void SetRelayFunction(int col, int function)
+        {
+            RelaisSettings[(col - 1) / 4].Rows[1].Cells[(col - 1) % 4].Value = Picture(function);
+        }
+
+        public void SetRelayDelay(int col, int delay)
+        {
+            RelaisSettings[(col - 1) / 4].Rows[2].Cells[(col - 1) % 4].Value = Picture(delay);
+        }
+
+        public void SetZone(int col, int row, bool state)
+        {
+            Zones[(row - 1) / 8].Rows[(row - 1) % 8].Cells[col - 1].Value = Picture(state ? ZoneMark : 0);
+        }
+
+        public void SetError(string error)
+        {
+            MessageBox.Show(this, error, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        public void SetMessage(string mess)
+        {
+            MessageBox.Show(this, mess, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public void SetProgressValue(int value)
+        {
+            OnFormThread(() => progressBar1.Value = value);
+        }
+
+        public void SetReadWriteEepromOperationEnabled(bool b)
+        {
+            OnFormThread(() => ReadMenuItem.Enabled = WriteMenuItem.Enabled = Write_button.Enabled = b);
+        }
+
+        public void SetScanResultText(string text)
+        {
+            OnFormThread(() => ScanResultsLabel.Text = text);
+        }
+
+        public void SetViewText(string text)
+        {
+            OnFormThread(() => Text = text);
+        }
+
+        public string AskForSaveFilename()
+        {
+            using (var dialog = new SaveFileDialog())
+                return dialog.ShowDialog(this) == DialogResult.OK ? dialog.FileName : string.Empty;
+        }
+
+        public string AskForReadFilename()
+        {
+            using (var dialog = new OpenFileDialog())
+                return dialog.ShowDialog(this) == DialogResult.OK ? dialog.FileName : string.Empty;
+        }
+
+        /// <summary>
+        /// 2 - сохранить, 1 - не сохранять, 0 - отмена.
+        /// </summary>
+        public int AskSaveBeforeExit(string name)
+        {
+            switch (MessageBox.Show(this, $"Сохранить изменения в \"{name}\"?", Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
+            {
+                case DialogResult.Yes: return 2;
+                case DialogResult.No: return 1;
+                default: return 0;
+            }
+        }
+
+        public void PrepareToClose()
+        {
+            _canClose = true;
+        }
+
+        #endregion
+
+        #region Form
+
+        /// <summary>
+        /// Value drawn for a sensor that stands in a zone.
+        /// </summary>
+        private const int ZoneMark = -1;
+        /// <summary>
+        /// One small bitmap per cell value, drawn once: no art ships for the states.
+        /// </summary>
+        private static readonly Dictionary<int, Image> Pictures = new Dictionary<int, Image>();
+        /// <summary>
+        /// Set by PrepareToClose; until then a close by the title bar only raises ViewClosed.
+        /// </summary>
+        private bool _canClose;
+
+        /// <summary>
+        /// The value as a number, a dot for ZoneMark, nothing for 0 (no threshold, not in the zone,
+        /// Empty).
+        /// </summary>
+        private static Image Picture(int value)
+        {
+            Image picture;
+            if (!Pictures.TryGetValue(value, out picture))
+            {
+                picture = new Bitmap(38, 18);
+                using (Graphics graphics = Graphics.FromImage(picture))
+                using (var font = new Font("Arial", 10F, FontStyle.Bold))
+                using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                {
+                    if (value == ZoneMark)
+                        graphics.FillEllipse(Brushes.DarkGreen, 14, 4, 10, 10);
+                    else if (value != 0)
+                        graphics.DrawString(value.ToString(), font, Brushes.DarkRed, new RectangleF(0, 0, 38, 18), format);
+                }
+                Pictures[value] = picture;
+            }
+            return picture;
+        }
+
+        /// <summary>
+        /// Runs a call from the scan timer or a progress report on the form's thread; once the form
+        /// is closed the call is dropped.
+        /// </summary>
+        private void OnFormThread(Action action)
+        {
+            if (IsDisposed)
+                return;
+            if (!InvokeRequired)
+            {
+                action();
+                return;
+            }
+            try
+            {
+                BeginInvoke((Action)(() => { if (!IsDisposed) action(); }));
+            }
+            catch (InvalidOperationException)
+            {
+                // the form was closed between the check and the call
+            }
+        }
+
+        /// <summary>
+        /// Fills the grid lists in module order and gives the grids their rows: 8 sensors a module,
+        /// the union, function and delay rows of each settings grid.
+        /// </summary>
+        private void CreateForm()
+        {
+            Sensors = new List<DataGridView> { Sensors1_dataGridView, Sensors2_dataGridView, Sensors3_dataGridView, Sensors4_dataGridView };
+            Zones = new List<DataGridView> { MR1_Zones_DataGridView, MR2_Zones_DataGridView, MR3_Zones_DataGridView, MR4_Zones_DataGridView };
+            Relais = new List<List<DataGridView>>
+            {
+                new List<DataGridView> { MR1_RelayBoard1_DataGridView, MR1_RelayBoard2_DataGridView, MR1_RelayBoard3_DataGridView, MR1_RelayBoard4_DataGridView },
+                new List<DataGridView> { MR2_RelayBoard1_DataGridView, MR2_RelayBoard2_DataGridView, MR2_RelayBoard3_DataGridView, MR2_RelayBoard4_DataGridView },
+                new List<DataGridView> { MR3_RelayBoard1_DataGridView, MR3_RelayBoard2_DataGridView, MR3_RelayBoard3_DataGridView, MR3_RelayBoard4_DataGridView },
+                new List<DataGridView> { MR4_RelayBoard1_DataGridView, MR4_RelayBoard2_DataGridView, MR4_RelayBoard3_DataGridView, MR4_RelayBoard4_DataGridView }
+            };
+            RelaisSettings = new List<DataGridView> { RelayBoard1_Settings_dataGridView, RelayBoard2_Settings_dataGridView, RelayBoard3_Settings_dataGridView, RelayBoard4_Settings_dataGridView };
+
+            foreach (DataGridView grid in Sensors.Concat(Zones).Concat(Relais.SelectMany(board => board)).Concat(RelaisSettings))
+            {
+                grid.RowTemplate.Height = 20;
+                grid.Rows.Add(RelaisSettings.Contains(grid) ? 3 : 8);
+                foreach (DataGridViewCell cell in grid.Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>()).OfType<DataGridViewImageCell>())
+                    cell.Value = Picture(0);
+            }
+        }
+
+        private void Relais_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            int module = Relais.FindIndex(boards => boards.Contains(sender));
+            int board = Relais[module].IndexOf((DataGridView)sender);
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                RelayClick?.Invoke(board * 4 + e.ColumnIndex + 1, module * 8 + e.RowIndex + 1);
+        }
+
+        private void RelaisSettings_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            int relay = RelaisSettings.IndexOf((DataGridView)sender) * 4 + e.ColumnIndex + 1;
+            if (e.ColumnIndex < 0)
+                return;
+            // строки - в порядке label6, label7, label8
+            switch (e.RowIndex)
+            {
+                case 0: RelayUnionClick?.Invoke(relay); break;
+                case 1: RelayFunctionClick?.Invoke(relay); break;
+                case 2: RelayDelayClick?.Invoke(relay); break;
+            }
+        }
+
+        private void Zones_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                ZoneClick?.Invoke(e.ColumnIndex + 1, Zones.IndexOf((DataGridView)sender) * 8 + e.RowIndex + 1);
+        }
+
+        /// <summary>
+        /// Only the screen text column is edited by the user; the ID column is not reported.
+        /// </summary>
+        private void Text_dataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            var grid = (DataGridView)sender;
+            if (e.ColumnIndex == 1 && e.RowIndex >= 0 && Sensors != null)
+                SensorTextChanged?.Invoke(Sensors.IndexOf(grid) * 8 + e.RowIndex + 1, grid.Rows[e.RowIndex].Cells[1].Value as string);
+        }
+
+        private void Sensors_dataGridView_MouseDown(object sender, MouseEventArgs e)
+        {
+            dgvDrag = (DataGridView)sender;
+            rowIndexFromMouseDown = dgvDrag.HitTest(e.X, e.Y).RowIndex;
+            Size dragSize = SystemInformation.DragSize;
+            dragBoxFromMouseDown = rowIndexFromMouseDown == -1 ? Rectangle.Empty
+                : new Rectangle(new Point(e.X - dragSize.Width / 2, e.Y - dragSize.Height / 2), dragSize);
+        }
+
+        private void Sensors_dataGridView_MouseMove(object sender, MouseEventArgs e)
+        {
+            if ((e.Button & MouseButtons.Left) == MouseButtons.Left && dragBoxFromMouseDown != Rectangle.Empty
+                && !dragBoxFromMouseDown.Contains(e.X, e.Y))
+            {
+                dragBoxFromMouseDown = Rectangle.Empty;
+                dgvDrag.DoDragDrop(dgvDrag.Rows[rowIndexFromMouseDown], DragDropEffects.Move);
+            }
+        }
+
+        private void Sensors_dataGridView_DragOver(object sender, DragEventArgs e)
+        {
+            e.Effect = DragDropEffects.Move;
+        }
+
+        private void Sensors_dataGridView_DragDrop(object sender, DragEventArgs e)
+        {
+            var grid = (DataGridView)sender;
+            Point point = grid.PointToClient(new Point(e.X, e.Y));
+            rowIndexOfItemUnderMouseToDrop = grid.HitTest(point.X, point.Y).RowIndex;
+            if (dgvDrag == null || rowIndexOfItemUnderMouseToDrop == -1)
+                return;
+            int from = Sensors.IndexOf(dgvDrag) * 8 + rowIndexFromMouseDown + 1;
+            int to = Sensors.IndexOf(grid) * 8 + rowIndexOfItemUnderMouseToDrop + 1;
+            if (from != to)
+                DragDrop?.Invoke(from, to);
+        }
+
+        private void ConfigurationMenuItem_Click(object sender, EventArgs e)
+        {
+            if (sender == NewConfMenuItem) NewConfMenuClick?.Invoke();
+            else if (sender == OpenMenuItem) ReadFromFileMenuClick?.Invoke();
+            else if (sender == SaveMenuItem) SaveSaveAsMenuItemClick?.Invoke(false);
+            else if (sender == SaveAsMenuItem) SaveSaveAsMenuItemClick?.Invoke(true);
+            else if (sender == ReadMenuItem) ReadFromEepromMenuClick?.Invoke();
+            else if (sender == WriteMenuItem) WriteButtonClick?.Invoke();
+        }
+
+        private void AddSensorsStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AddSensorsClick?.Invoke();
+        }
+
+        private void OnWriteButtonClick(object sender, EventArgs e)
+        {
+            WriteButtonClick?.Invoke();
+        }
+
+        /// <summary>
+        /// A close by the title bar is cancelled and reported; the presenter asks about unsaved
+        /// changes and closes the form itself after PrepareToClose.
+        /// </summary>
+        private void ConfigurationForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (_canClose)
+                return;
+            e.Cancel = true;
+            BeginInvoke((Action)(() => ViewClosed?.Invoke()));
+        }
+
+        #endregion
     }
 }
