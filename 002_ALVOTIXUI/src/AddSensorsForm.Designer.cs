@@ -31,7 +31,7 @@ namespace ALVOTIX.UI
             this.InfoGrid.AllowUserToDeleteRows = false;
             this.InfoGrid.AllowUserToResizeColumns = false;
             this.InfoGrid.AllowUserToResizeRows = false;
-            this.InfoGrid.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            this.InfoGrid.RowTemplate.Height = 40;
             this.InfoGrid.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
             this.InfoGrid.ColumnHeadersVisible = false;
             this.InfoGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -49,7 +49,7 @@ namespace ALVOTIX.UI
             this.InfoGrid.Name = "InfoGrid";
             this.InfoGrid.ReadOnly = true;
             this.InfoGrid.RowHeadersVisible = false;
-            this.InfoGrid.Size = new System.Drawing.Size(663, 300);
+            this.InfoGrid.Size = new System.Drawing.Size(663, 260);
             this.InfoGrid.TabIndex = 0;
             this.InfoGrid.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.InfoGrid_CellMouseClick);
             // 
@@ -78,23 +78,23 @@ namespace ALVOTIX.UI
             // 
             this.AllLabel.AutoSize = true;
             this.AllLabel.Font = new System.Drawing.Font("Arial", 11.25F);
-            this.AllLabel.Location = new System.Drawing.Point(12, 322);
+            this.AllLabel.Location = new System.Drawing.Point(12, 282);
             this.AllLabel.Name = "AllLabel";
             this.AllLabel.TabIndex = 1;
             // 
             // AddedTextBox
             // 
-            this.AddedTextBox.Location = new System.Drawing.Point(12, 345);
+            this.AddedTextBox.Location = new System.Drawing.Point(12, 305);
             this.AddedTextBox.Multiline = true;
             this.AddedTextBox.Name = "AddedTextBox";
             this.AddedTextBox.ReadOnly = true;
             this.AddedTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.AddedTextBox.Size = new System.Drawing.Size(663, 150);
+            this.AddedTextBox.Size = new System.Drawing.Size(663, 140);
             this.AddedTextBox.TabIndex = 2;
             // 
             // HelpMessageButton
             // 
-            this.HelpMessageButton.Location = new System.Drawing.Point(12, 507);
+            this.HelpMessageButton.Location = new System.Drawing.Point(12, 457);
             this.HelpMessageButton.Name = "HelpMessageButton";
             this.HelpMessageButton.Size = new System.Drawing.Size(110, 30);
             this.HelpMessageButton.TabIndex = 3;
@@ -103,7 +103,7 @@ namespace ALVOTIX.UI
             // 
             // FinishButton
             // 
-            this.FinishButton.Location = new System.Drawing.Point(565, 507);
+            this.FinishButton.Location = new System.Drawing.Point(565, 457);
             this.FinishButton.Name = "FinishButton";
             this.FinishButton.Size = new System.Drawing.Size(110, 30);
             this.FinishButton.TabIndex = 4;
@@ -112,10 +112,8 @@ namespace ALVOTIX.UI
             // 
             // AddSensorsForm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.ClientSize = new System.Drawing.Size(687, 549);
+            this.ClientSize = new System.Drawing.Size(687, 525);
             this.ControlBox = false;
             this.Controls.Add(this.InfoGrid);
             this.Controls.Add(this.AllLabel);

@@ -667,7 +667,10 @@ namespace ALVOTIX.UI
             foreach (DataGridView grid in Sensors.Concat(Zones).Concat(Relais.SelectMany(board => board)).Concat(RelaisSettings))
             {
                 grid.RowTemplate.Height = 20;
-                grid.Rows.Add(RelaisSettings.Contains(grid) ? 3 : 8);
+                // without the top line the first row has the room of the others for its text
+                grid.AdvancedCellBorderStyle.Top = DataGridViewAdvancedCellBorderStyle.None;
+                for (int row = RelaisSettings.Contains(grid) ? 3 : 8; row > 0; row--)
+                    grid.Rows.Add();
                 foreach (DataGridViewCell cell in grid.Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>()).OfType<DataGridViewImageCell>())
                     cell.Value = Picture(0);
             }

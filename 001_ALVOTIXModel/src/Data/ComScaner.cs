@@ -41,8 +41,8 @@ namespace ALVOTIX.Model.Data
 				{
 					try
 					{
-						// ReadTimeout is set, though ReadExisting below returns whatever is
-						// buffered without waiting.
+						// ReadExisting below returns whatever is buffered; under Mono it waits up
+						// to ReadTimeout and throws TimeoutException when nothing came.
 						oZPort.ReadTimeout = 100;
 						oZPort.Open();
 
@@ -67,6 +67,9 @@ namespace ALVOTIX.Model.Data
 					{
 					}
 					catch (IOException)
+					{
+					}
+					catch (TimeoutException)
 					{
 					}
 				}
