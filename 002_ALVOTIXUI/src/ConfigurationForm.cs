@@ -664,13 +664,23 @@ namespace ALVOTIX.UI
             };
             RelaisSettings = new List<DataGridView> { RelayBoard1_Settings_dataGridView, RelayBoard2_Settings_dataGridView, RelayBoard3_Settings_dataGridView, RelayBoard4_Settings_dataGridView };
 
+            // The first module's zone and relay grids are a header taller than the others: they
+            // show the zone and relay numbers above the rows.
+            foreach (DataGridView grid in Relais[0].Concat(new[] { Zones[0] }))
+            {
+                grid.ColumnHeadersHeight = 20;
+                grid.ColumnHeadersVisible = true;
+            }
             foreach (DataGridView grid in Sensors.Concat(Zones).Concat(Relais.SelectMany(board => board)).Concat(RelaisSettings))
             {
                 grid.RowTemplate.Height = 20;
                 // without the top line the first row has the room of the others for its text
                 grid.AdvancedCellBorderStyle.Top = DataGridViewAdvancedCellBorderStyle.None;
-                for (int row = RelaisSettings.Contains(grid) ? 3 : 8; row > 0; row--)
-                    grid.Rows.Add();
+                grid.Rows.Add(RelaisSettings.Contains(grid) ? 3 : 8);
+                // a board has 4 relays; a selected state cell keeps its white background
+                foreach (DataGridViewImageColumn column in grid.Columns.OfType<DataGridViewImageColumn>())
+                    column.Visible = Zones.Contains(grid) || column.Index < 4;
+                grid.DefaultCellStyle.SelectionBackColor = Color.White;
                 foreach (DataGridViewCell cell in grid.Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>()).OfType<DataGridViewImageCell>())
                     cell.Value = Picture(0);
             }

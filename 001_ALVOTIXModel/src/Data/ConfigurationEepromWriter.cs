@@ -52,6 +52,8 @@ namespace ALVOTIX.Model.Data
                 port.ReadTimeout = TIMEOUT;
                 port.WriteTimeout = TIMEOUT;
                 port.Open();
+                // what came before the command is no answer to it
+                port.DiscardInBuffer();
                 try
                 {
                     port.Write(command);

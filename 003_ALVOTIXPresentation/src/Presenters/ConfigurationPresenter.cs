@@ -40,7 +40,7 @@ namespace ALVOTIX.Presentation.Presenters
             View.ViewClosed += () => OnViewClosed();
             View.ReadFromEepromMenuClick += () => OnReadFromEepromMenuClick();
 
-            // Scans for the device every 5 seconds for the whole life of the presenter.
+            // Scans for the device every 5 seconds until the add-sensors screen takes over.
             _scantimer = new System.Timers.Timer(5000);
             _scantimer.Elapsed += _scantimer_Elapsed; ;
             _scantimer.Start();
@@ -361,7 +361,10 @@ namespace ALVOTIX.Presentation.Presenters
         private void OnAddSensorsClick()
         {
             // The add-sensors screen is started before this view closes. PrepareToClose comes
-            // before Close, so closing here is not handled like a user close.
+            // before Close, so closing here is not handled like a user close. The presenter that
+            // comes back with the configuration screen scans for itself, so this one stops.
+            _scantimer.Elapsed -= _scantimer_Elapsed;
+            _scantimer.Stop();
             Controller.Run<AddSensorsPresenter>();
             // закрыть текущий View,
             View.PrepareToClose();
