@@ -45,6 +45,7 @@ namespace ALVOTIX.Tests
             form.RelayUnionClick += relay => _events.Add("union " + relay);
             form.RelayFunctionClick += relay => _events.Add("function " + relay);
             form.RelayDelayClick += relay => _events.Add("delay " + relay);
+            form.ViewClosed += () => _events.Add("closed");
             ((Form)form).Show();
             var relays = Grid(form, "MR2_RelayBoard3_DataGridView");
             var zones = Grid(form, "MR3_Zones_DataGridView");
@@ -66,8 +67,14 @@ namespace ALVOTIX.Tests
             Assert.True(Painted(settings, 3, 2));
             Assert.False(Painted(settings, 3, 1));
             Assert.Equal("CO", Grid(form, "Sensors2_dataGridView").Rows[2].Cells[0].Value);
+
+            form.Close();
+            Application.DoEvents();
+            Assert.False(form.IsDisposed);
+            Assert.Equal("closed", _events.Last());
             form.PrepareToClose();
             form.Close();
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
