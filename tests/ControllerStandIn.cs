@@ -29,11 +29,12 @@ namespace ALVOTIX.Tests
         }
 
         /// <summary>
-        /// Stops the stand-in without closing its port: a controller that no longer answers.
+        /// Stops the stand-in without closing its port, a controller that no longer answers, or
+        /// lets it go on with what came meanwhile.
         /// </summary>
-        public void Silence()
+        public void Silence(bool silent)
         {
-            Process.Start("kill", "-STOP " + _process.Id).WaitForExit();
+            Process.Start("kill", (silent ? "-STOP " : "-CONT ") + _process.Id).WaitForExit();
         }
 
         public void Dispose()

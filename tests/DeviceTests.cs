@@ -43,15 +43,25 @@ namespace ALVOTIX.Tests
         }
 
         [Fact]
-        public async Task SilentControllerFailsTheReadInsteadOfHanging()
+        public async Task SilentControllerIsNotFoundAndFailsTheRead()
         {
-            IConfigurationService service = new ConfigurationService(new Configuration());
+            var config = new Configuration();
+            IConfigurationService service = new ConfigurationService(config);
+            string empty = Sample.Describe(service);
+            Sample.Build(service, new AddSensorsService(config));
             using (var controller = new ControllerStandIn())
             {
-                controller.Silence();
+                controller.Silence(true);
+                Assert.Equal("", (await service.ScanAsync(controller.Port)).Port);
                 var error = await Assert.ThrowsAsync<TimeoutException>(() => service.ReadFromEepromAsync(controller.Port, null));
                 Assert.Equal("Нет ответа от устройства", error.Message);
+
+                // its late answers to the scan and the read are no answer to the next read
+                controller.Silence(false);
+                await Task.Delay(500);
+                await service.ReadFromEepromAsync(controller.Port, null);
             }
+            Assert.Equal(empty, Sample.Describe(service));
         }
     }
 }

@@ -196,6 +196,17 @@ namespace ALVOTIX.Tests
         }
 
         [Fact]
+        public void PresenterLeftForTheAddSensorsScreenStopsScanning()
+        {
+            _view.Raise("AddSensorsClick");
+
+            Assert.Equal(new[] { typeof(AddSensorsPresenter) }, _controller.Runs);
+            Assert.Equal(1, _view.Closed);
+            System.Threading.Thread.Sleep(6000);
+            Assert.Null(_view.Cell("scan"));
+        }
+
+        [Fact]
         public void StartScreenOpensNewOrSavedConfiguration()
         {
             _service.WriteToFileAsync(_file).Wait();
