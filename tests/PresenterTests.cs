@@ -167,6 +167,13 @@ namespace ALVOTIX.Tests
             Sample.Eventually(() => _view.Closed == 2);
             Assert.Equal(880, new FileInfo(_file).Length);
             Assert.Equal(3, _view.SaveQuestions);
+
+            _view.Raise("NewConfMenuClick");
+            _sensors.AddSensor("CO");
+            _view.Raise("RelayClick", 1, 1);
+            _view.SaveAnswer = 0;
+            _view.Raise("ViewClosed");
+            Assert.Equal("Новая конфигурация", _view.SaveQuestionName);
         }
 
         [Fact]

@@ -97,6 +97,7 @@ namespace ALVOTIX.Tests
         public string SaveFilename = string.Empty;
         public int SaveAnswer;
         public int SaveQuestions;
+        public string SaveQuestionName;
         public volatile string Title;
 
         public void SetSensorID(int row, string content) => Set("id " + row, content);
@@ -117,6 +118,7 @@ namespace ALVOTIX.Tests
         public int AskSaveBeforeExit(string name)
         {
             SaveQuestions++;
+            SaveQuestionName = name;
             return SaveAnswer;
         }
     }

@@ -608,7 +608,7 @@ namespace ALVOTIX.Presentation.Presenters
             {
                 // The dialog returns 0 for Cancel and 2 for Save. Any other code, for example
                 // declining to save, falls through to Continue and discards the changes.
-                int saveres = View.AskSaveBeforeExit(_saveInfo.SaveFileName ?? "Новая конфигурация");
+                int saveres = View.AskSaveBeforeExit(string.IsNullOrEmpty(_saveInfo.SaveFileName) ? "Новая конфигурация" : _saveInfo.SaveFileName);
                 switch (saveres)
                 {
                     case 0:
