@@ -38,6 +38,10 @@ namespace ALVOTIX.Tests
             Assert.Equal(new Dictionary<string, int> { { "CO", 1 }, { "CH4", 1 } }, _sensors.GetSensorsCount());
             Assert.Throws<ArgumentException>(() => _sensors.AddSensor("XX"));
             Assert.Throws<ArgumentException>(() => _sensors.GetSensorsCount("XX"));
+
+            var co = new SensorInfo { ID = "CO" };
+            Assert.False(co.Equals(null));
+            Assert.Contains(co, new HashSet<SensorInfo>(_sensors.GetSensorsBase()));
         }
 
         [Fact]

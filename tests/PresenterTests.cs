@@ -15,6 +15,7 @@ namespace ALVOTIX.Tests
         private readonly IConfigurationService _service;
         private readonly IAddSensorsService _sensors;
         private readonly SaveInfo _saveInfo = new SaveInfo();
+        private readonly ConnectionInfo _connection = new ConnectionInfo();
         private readonly RecordingController _controller = new RecordingController();
         private readonly TestConfigurationView _view = new TestConfigurationView();
         private readonly string _file = Path.GetTempFileName();
@@ -25,7 +26,7 @@ namespace ALVOTIX.Tests
             _sensors = new AddSensorsService(_config);
             _sensors.AddSensor("CO");
             _sensors.AddSensor("CH4");
-            new ConfigurationPresenter(_controller, _view, _service, _saveInfo, new ConnectionInfo());
+            new ConfigurationPresenter(_controller, _view, _service, _saveInfo, _connection);
             _view.Raise("Loading");
         }
 
@@ -203,14 +204,25 @@ namespace ALVOTIX.Tests
         }
 
         [Fact]
-        public void PresenterLeftForTheAddSensorsScreenStopsScanning()
+        public void PresenterLeftBehindStopsScanningAndListening()
         {
+            var closed = new TestConfigurationView();
+            new ConfigurationPresenter(_controller, closed, _service, _saveInfo, _connection);
+            closed.Raise("ViewClosed");
             _view.Raise("AddSensorsClick");
 
             Assert.Equal(new[] { typeof(AddSensorsPresenter) }, _controller.Runs);
             Assert.Equal(1, _view.Closed);
+            Assert.Equal(1, closed.Closed);
+            _connection.Port = "COM9";
             System.Threading.Thread.Sleep(6000);
+            Assert.Equal("COM9", _connection.Port);
+            _connection.Connected = true;
+            _saveInfo.HaveUnsavedChanges = true;
             Assert.Null(_view.Cell("scan"));
+            Assert.Null(closed.Cell("scan"));
+            Assert.Equal("Новая конфигурация" + Suffix, _view.Title);
+            Assert.Null(closed.Title);
         }
 
         [Fact]
@@ -268,6 +280,17 @@ namespace ALVOTIX.Tests
             view.Raise("Finish");
             Assert.Equal(new[] { typeof(ConfigurationPresenter) }, _controller.Runs);
             Assert.Equal(1, view.Closed);
+
+            // a type listed twice in the base is a fatal error: the screen closes and builds no cell
+            var twice = new AddSensorsService(_config);
+            var list = (System.Collections.Generic.List<SensorInfo>)twice.GetSensorsBase();
+            list.Add(list[0]);
+            view = new TestAddSensorsView();
+            new AddSensorsPresenter(_controller, view, twice, _saveInfo);
+            view.Raise("Loading");
+            Assert.StartsWith("Фатальная ошибка: Сенсор c ID = " + list[0].ID + " имеет копии в базе", view.Errors.Single());
+            Assert.Equal(1, view.Closed);
+            Assert.Equal(0, view.Columns.Skip(1).Sum(column => column.Count));
         }
     }
 }

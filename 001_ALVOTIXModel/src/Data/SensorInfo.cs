@@ -88,13 +88,21 @@ namespace ALVOTIX.Model.Data
 
         public override bool Equals(object other)
         {
-            // Passing null or an object of another type throws rather than returning false.
+            // Null or an object of another type is not equal.
             SensorInfo otherO = other as SensorInfo;
             if (otherO == null)
-                throw new NullReferenceException("Sensor info object can not be null");
+                return false;
             // Two sensors are equal exactly when their IDs compare equal, whatever their other
             // fields hold.
             return CompareTo(otherO) == 0 ? true : false;
+        }
+
+        /// <summary>
+        /// Хеш по ID, согласованный с Equals (сравнение в текущей культуре).
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ID == null ? 0 : StringComparer.CurrentCulture.GetHashCode(ID);
         }
     }
 }

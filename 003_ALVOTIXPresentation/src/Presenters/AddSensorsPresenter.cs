@@ -70,16 +70,14 @@ namespace ALVOTIX.Presentation.Presenters
             {
                 try
                 {
-                    // number is not reset inside the loop, so if this call throws, the count from
-                    // the previous sensor type is reused for this cell.
                     number = _service.GetSensorsCount(res.ID);
                 }
                 catch (Exception ex)
                 {
                     View.SetFatallError("Фатальная ошибка: " + ex.Message + Environment.NewLine + "Продолжение программы невозможно.");
-                    // Closing the view does not leave the loop, so the remaining cells are still
-                    // built after a fatal error.
+                    // After a fatal error no further cells are built.
                     View.Close();
+                    return;
                 }
 
                 if (number > 0)
@@ -207,9 +205,8 @@ namespace ALVOTIX.Presentation.Presenters
             string end = string.Empty;
             var rest = num % 10;
 
-            // 11–14 take "ов" despite their last digit, e.g. 12 gives "ов" but 22 gives "а". The
-            // range check uses the whole number, so 111–114 fall through to the last-digit rule.
-            if ((num >= 11 && num <= 14) || (rest >= 5 && rest <= 9) || rest == 0) end = "ов";
+            // 11–14 take "ов" despite their last digit, e.g. 12 and 112 give "ов" but 22 gives "а".
+            if ((num % 100 >= 11 && num % 100 <= 14) || (rest >= 5 && rest <= 9) || rest == 0) end = "ов";
             else
                 switch (num % 10)
                 {
@@ -218,7 +215,7 @@ namespace ALVOTIX.Presentation.Presenters
                     case 4:
                         end = "а";
                         break;
-                    // A last digit of 1 (except 11) keeps the bare form, e.g. 1 and 21 stay
+                    // A last digit of 1 (except 11, 111...) keeps the bare form, e.g. 1 and 21 stay
                     // "датчик".
                     case 1:
                     default: break;

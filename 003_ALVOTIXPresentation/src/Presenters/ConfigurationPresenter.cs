@@ -18,6 +18,7 @@ namespace ALVOTIX.Presentation.Presenters
         private readonly ConnectionInfo _connectionInfo;
         private System.Timers.Timer _scantimer;
         private string _port = string.Empty;
+        private readonly Action<bool> _connectionReceiver, _saveReceiver;
         #endregion
         public ConfigurationPresenter(IApplicationController controller, IConfigurationView view, IConfigurationService service, SaveInfo saveinfo, ConnectionInfo connectionfo) : base(controller, view)
         {
@@ -40,19 +41,19 @@ namespace ALVOTIX.Presentation.Presenters
             View.ViewClosed += () => OnViewClosed();
             View.ReadFromEepromMenuClick += () => OnReadFromEepromMenuClick();
 
-            // Scans for the device every 5 seconds until the add-sensors screen takes over.
+            // Scans for the device every 5 seconds until this view closes (see StopScanning).
             _scantimer = new System.Timers.Timer(5000);
             _scantimer.Elapsed += _scantimer_Elapsed; ;
             _scantimer.Start();
 
             // когда периодический поток изменил статус соединения
-            _connectionInfo._receiver += (connected) =>
+            _connectionInfo._receiver += _connectionReceiver = (connected) =>
             {
                 View.SetScanResultText(connected ? $"Подключено: {_connectionInfo.Port}" : "Нет подключения");
                 View.SetReadWriteEepromOperationEnabled(connected);
             };
             // при  любом изменении
-            _saveInfo._receiver += (b) =>
+            _saveInfo._receiver += _saveReceiver = (b) =>
             {
                 // Keeps the title in step with the file name. A trailing "*" marks unsaved
                 // changes.
@@ -363,8 +364,7 @@ namespace ALVOTIX.Presentation.Presenters
             // The add-sensors screen is started before this view closes. PrepareToClose comes
             // before Close, so closing here is not handled like a user close. The presenter that
             // comes back with the configuration screen scans for itself, so this one stops.
-            _scantimer.Elapsed -= _scantimer_Elapsed;
-            _scantimer.Stop();
+            StopScanning();
             Controller.Run<AddSensorsPresenter>();
             // закрыть текущий View,
             View.PrepareToClose();
@@ -585,10 +585,23 @@ namespace ALVOTIX.Presentation.Presenters
             // failed save keeps the view open.
             if (result == SaveBeforeResult.Continue)
             {
+                StopScanning();
                 View.PrepareToClose();
                 View.Close();
             }
         }
+        /// <summary>
+        /// Stops the scan timer and unsubscribes from the shared connection and save information,
+        /// so that nothing reaches the view once it is closed.
+        /// </summary>
+        private void StopScanning()
+        {
+            _scantimer.Elapsed -= _scantimer_Elapsed;
+            _scantimer.Stop();
+            _connectionInfo._receiver -= _connectionReceiver;
+            _saveInfo._receiver -= _saveReceiver;
+        }
+
         private void _service_WriteToEepromProgressChanged(int obj)
         {
             View.SetProgressValue(obj);
