@@ -1096,9 +1096,9 @@ namespace ALVOTIX.UI
             // MR1_RelayBoard3_DataGridView
             // 
             this.MR1_RelayBoard3_DataGridView.AllowUserToAddRows = false;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeRelayBoards();
+            this.InitializeRelaySettings();
+            this.InitializeSensorsAndMenu();
         }
     }
 }

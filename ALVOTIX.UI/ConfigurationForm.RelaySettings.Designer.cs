@@ -2,7 +2,7 @@ namespace ALVOTIX.UI
 {
     partial class ConfigurationForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeRelaySettings()
         {
             // 
             // dataGridViewImageColumn163

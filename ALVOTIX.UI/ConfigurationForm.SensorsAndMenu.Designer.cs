@@ -5,7 +5,7 @@ namespace ALVOTIX.UI
 {
     partial class ConfigurationForm
     {
-         private void InitializeComponentPart4()
+        private void InitializeSensorsAndMenu()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle202 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle203 = new System.Windows.Forms.DataGridViewCellStyle();

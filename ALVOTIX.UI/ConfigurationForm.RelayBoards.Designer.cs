@@ -2,7 +2,7 @@ namespace ALVOTIX.UI
 {
     public partial class ConfigurationForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeRelayBoards()
         {
             this.MR1_RelayBoard3_DataGridView.AllowUserToDeleteRows = false;
             this.MR1_RelayBoard3_DataGridView.AllowUserToResizeColumns = false;
