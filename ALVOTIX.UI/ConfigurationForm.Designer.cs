@@ -320,7 +320,7 @@ namespace ALVOTIX.UI
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.label9 = new System.Windows.Forms.Label();
             this.Sensors1_dataGridView = new System.Windows.Forms.DataGridView();
-            this.dataGridViewImageColumn225 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.ConfigurationToolStripMenu = new System.Windows.Forms.ToolStripMenuItem();

@@ -664,7 +664,7 @@ namespace ALVOTIX.UI
             this.Sensors1_dataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.Sensors1_dataGridView.ColumnHeadersVisible = false;
             this.Sensors1_dataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewImageColumn225,
+            this.dataGridViewTextBoxColumn7,
             this.Column1});
             this.Sensors1_dataGridView.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.Sensors1_dataGridView.Location = new System.Drawing.Point(39, 70);
@@ -682,7 +682,7 @@ namespace ALVOTIX.UI
             this.Sensors1_dataGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Sensors_dataGridView_MouseDown);
             this.Sensors1_dataGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Sensors_dataGridView_MouseMove);
             // 
-            // dataGridViewImageColumn225
+            // dataGridViewTextBoxColumn7
             // 
             dataGridViewCellStyle208.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle208.BackColor = System.Drawing.Color.White;
@@ -690,15 +690,15 @@ namespace ALVOTIX.UI
             dataGridViewCellStyle208.ForeColor = System.Drawing.Color.Black;
             dataGridViewCellStyle208.SelectionBackColor = System.Drawing.Color.White;
             dataGridViewCellStyle208.SelectionForeColor = System.Drawing.Color.Black;
-            this.dataGridViewImageColumn225.DefaultCellStyle = dataGridViewCellStyle208;
-            this.dataGridViewImageColumn225.FillWeight = 80F;
-            this.dataGridViewImageColumn225.HeaderText = "1";
-            this.dataGridViewImageColumn225.MinimumWidth = 80;
-            this.dataGridViewImageColumn225.Name = "dataGridViewImageColumn225";
-            this.dataGridViewImageColumn225.ReadOnly = true;
-            this.dataGridViewImageColumn225.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.dataGridViewImageColumn225.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewImageColumn225.Width = 80;
+            this.dataGridViewTextBoxColumn7.DefaultCellStyle = dataGridViewCellStyle208;
+            this.dataGridViewTextBoxColumn7.FillWeight = 80F;
+            this.dataGridViewTextBoxColumn7.HeaderText = "1";
+            this.dataGridViewTextBoxColumn7.MinimumWidth = 80;
+            this.dataGridViewTextBoxColumn7.Name = "dataGridViewTextBoxColumn7";
+            this.dataGridViewTextBoxColumn7.ReadOnly = true;
+            this.dataGridViewTextBoxColumn7.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.dataGridViewTextBoxColumn7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.dataGridViewTextBoxColumn7.Width = 80;
             // 
             // Column1
             // 

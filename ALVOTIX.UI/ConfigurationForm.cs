@@ -379,11 +379,7 @@ namespace ALVOTIX.UI
         private MenuStrip menuStrip1;
         private ToolStripMenuItem ConfigurationToolStripMenu;
         private ToolStripMenuItem AddSensorsStripMenuItem;
-        /// <summary>
-        /// Declared as a text column despite its name; the sensor grid it belongs to holds text,
-        /// not images.
-        /// </summary>
-        private DataGridViewTextBoxColumn dataGridViewImageColumn225;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
         private DataGridViewTextBoxColumn Column1;
         private DataGridView Sensors4_dataGridView;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
