@@ -1,25 +1,24 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace ALVOTIX.Model.Data
 {
     public class ConnectionInfo 
     {
-        private Action<bool> _receiver1;
+        private Action<bool> _receiver;
 
         private bool connected = false;
-        private string Port1;
+        private string port;
 
-        public Action<bool> _receiver
+        public Action<bool> Receiver
         {
-            get { return _receiver1; }
-            set { _receiver1 = value; }
+            get { return _receiver; }
+            set { _receiver = value; }
         }
 
         public string Port
         {
-            get { return Port1; }
-            set { Port1 = value; }
+            get { return port; }
+            set { port = value; }
         }
 
         public bool Connected
@@ -42,7 +41,7 @@ namespace ALVOTIX.Model.Data
         /// </summary>
         public ConnectionInfo(Action<bool> receiver)
         {
-            _receiver1 = receiver;
+            _receiver = receiver;
         }
     }
 }

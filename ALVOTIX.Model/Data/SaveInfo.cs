@@ -1,25 +1,24 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace ALVOTIX.Model.Data
 {
     public class SaveInfo
     {
-        private Action<bool> _receiver1;
+        private Action<bool> _receiver;
 
         private bool haveUnsavedChanges = false;
-        private string SaveFileName1;
+        private string saveFileName;
 
-        public Action<bool> _receiver
+        public Action<bool> Receiver
         {
-            get { return _receiver1; }
-            set { _receiver1 = value; }
+            get { return _receiver; }
+            set { _receiver = value; }
         }
 
         public string SaveFileName
         {
-            get { return SaveFileName1; }
-            set { SaveFileName1 = value; }
+            get { return saveFileName; }
+            set { saveFileName = value; }
         }
 
         public bool HaveUnsavedChanges
@@ -39,7 +38,7 @@ namespace ALVOTIX.Model.Data
 
         public SaveInfo(Action<bool> receiver)
         {
-            _receiver1 = receiver;
+            _receiver = receiver;
         }
     }
 }

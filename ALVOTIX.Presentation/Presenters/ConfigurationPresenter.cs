@@ -47,13 +47,13 @@ namespace ALVOTIX.Presentation.Presenters
             _scantimer.Start();
 
             // когда периодический поток изменил статус соединения
-            _connectionInfo._receiver += _connectionReceiver = (connected) =>
+            _connectionInfo.Receiver += _connectionReceiver = (connected) =>
             {
                 View.SetScanResultText(connected ? $"Подключено: {_connectionInfo.Port}" : "Нет подключения");
                 View.SetReadWriteEepromOperationEnabled(connected);
             };
             // при  любом изменении
-            _saveInfo._receiver += _saveReceiver = (b) =>
+            _saveInfo.Receiver += _saveReceiver = (b) =>
             {
                 // Keeps the title in step with the file name. A trailing "*" marks unsaved
                 // changes.
@@ -598,8 +598,8 @@ namespace ALVOTIX.Presentation.Presenters
         {
             _scantimer.Elapsed -= _scantimer_Elapsed;
             _scantimer.Stop();
-            _connectionInfo._receiver -= _connectionReceiver;
-            _saveInfo._receiver -= _saveReceiver;
+            _connectionInfo.Receiver -= _connectionReceiver;
+            _saveInfo.Receiver -= _saveReceiver;
         }
 
         private void _service_WriteToEepromProgressChanged(int obj)
