@@ -208,18 +208,17 @@ namespace ALVOTIX.Model
                 throw e;
             }
 
-            var k = _config.SensorList.Where(sens => sens != null && sens.SensorInfo.ID == id).Count();
-            return k;
+            return _config.SensorList.Where(sens => sens != null && sens.SensorInfo.ID == id).Count();
         }
 
         /// <summary>
         /// Gives per-ID counts of placed sensors; IDs with no placed instances are absent rather
         /// than mapped to zero.
         /// </summary>
-        public System.Collections.Generic.Dictionary<string, int> GetSensorsCount()
+        public Dictionary<string, int> GetSensorsCount()
         {
             var q = _config.SensorList.Where(sens => sens != null).GroupBy(sens => sens.SensorInfo.ID).Select(gr => new { ID = gr.Key, Count = gr.Count() });
-            var res = new System.Collections.Generic.Dictionary<string, int>();
+            var res = new Dictionary<string, int>();
             foreach (var item in q)
             {
                 res.Add(item.ID, item.Count);

@@ -22,7 +22,7 @@ namespace ALVOTIX.Model
         public ConfigurationService(Configuration config)
         {
             _config = config;
-            _scaner = new ALVOTIX.Model.Data.ComScaner();
+            _scaner = new ComScaner();
         }
 
         #endregion Public Constructors

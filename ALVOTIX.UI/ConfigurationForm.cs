@@ -444,7 +444,7 @@ namespace ALVOTIX.UI
             // of the moment closes.
             bool running = _context.MainForm != null;
             _context.MainForm = this;
-            if (running) base.Show(); else System.Windows.Forms.Application.Run(_context);
+            if (running) base.Show(); else Application.Run(_context);
         }
 
         /// <summary>

@@ -89,12 +89,12 @@ namespace ALVOTIX.Model.Data
         public override bool Equals(object other)
         {
             // Null or an object of another type is not equal.
-            SensorInfo otherO = other as SensorInfo;
-            if (otherO == null)
+            SensorInfo otherInfo = other as SensorInfo;
+            if (otherInfo == null)
                 return false;
             // Two sensors are equal exactly when their IDs compare equal, whatever their other
             // fields hold.
-            return CompareTo(otherO) == 0 ? true : false;
+            return CompareTo(otherInfo) == 0;
         }
 
         /// <summary>

@@ -82,14 +82,14 @@ namespace ALVOTIX.Presentation.Presenters
 
                 if (number > 0)
                 {
-                    content = tab + res.ID.ToString();
+                    content = tab + res.ID;
                     // Pads to column 16 so counts line up, e.g. the tab (7 spaces) plus the ID
                     // "12" is 9 characters, followed by 7 spaces and then the count. An ID longer
                     // than 9 characters makes the length negative and the string constructor
                     // throws.
                     content = content + new string(' ', 16 - content.Length) + number.ToString();
                 }
-                else content = tab + res.ID.ToString();
+                else content = tab + res.ID;
 
                 View.AddInfoCell(res.Code, res.Text, content, res.Hint, number > 0);
                 // The summary is rebuilt after every cell, so with N types it runs N times during
@@ -127,7 +127,7 @@ namespace ALVOTIX.Presentation.Presenters
 
             if (number > 0)
             {
-                code = tab + id.ToString();
+                code = tab + id;
                 code = code + new string(' ', 16 - code.Length) + number.ToString();
             }
 
@@ -151,10 +151,10 @@ namespace ALVOTIX.Presentation.Presenters
 
             if (number > 0)
             {
-                code = tab + id.ToString();
+                code = tab + id;
                 code = code + new string(' ', 16 - code.Length) + number.ToString();
             }
-            else code = tab + id.ToString();
+            else code = tab + id;
 
             View.ChangeCellContent(col, row, code, number > 0);
             ShowAddedSensors();

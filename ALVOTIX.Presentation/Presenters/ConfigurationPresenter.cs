@@ -20,11 +20,11 @@ namespace ALVOTIX.Presentation.Presenters
         private string _port = string.Empty;
         private readonly Action<bool> _connectionReceiver, _saveReceiver;
         #endregion
-        public ConfigurationPresenter(IApplicationController controller, IConfigurationView view, IConfigurationService service, SaveInfo saveinfo, ConnectionInfo connectionfo) : base(controller, view)
+        public ConfigurationPresenter(IApplicationController controller, IConfigurationView view, IConfigurationService service, SaveInfo saveinfo, ConnectionInfo connectioninfo) : base(controller, view)
         {
             _service = service;
             _saveInfo = saveinfo;
-            _connectionInfo = connectionfo;
+            _connectionInfo = connectioninfo;
             View.Loading += () => OnViewLoading();
             View.AddSensorsClick += () => OnAddSensorsClick();
             View.RelayClick += (x, y) => OnRelayClick(x, y);
@@ -43,7 +43,7 @@ namespace ALVOTIX.Presentation.Presenters
 
             // Scans for the device every 5 seconds until this view closes (see StopScanning).
             _scantimer = new System.Timers.Timer(5000);
-            _scantimer.Elapsed += _scantimer_Elapsed; ;
+            _scantimer.Elapsed += _scantimer_Elapsed;
             _scantimer.Start();
 
             // когда периодический поток изменил статус соединения
@@ -97,11 +97,11 @@ namespace ALVOTIX.Presentation.Presenters
             // for all relays, unions  and functions and delays get a value
             for (int relaynum = 1; relaynum <= 16; relaynum++)
             {
-                for (int senssum = 1; senssum <= 32; senssum++)
+                for (int sensnum = 1; sensnum <= 32; sensnum++)
                 {
-                    var sensorthr = _service.GetSensorThresholdForRelay(relaynum - 1, senssum - 1);
+                    var sensorthr = _service.GetSensorThresholdForRelay(relaynum - 1, sensnum - 1);
                     // Fills the full 16 relays × 32 sensors grid, then 8 zones × 32 sensors.
-                    View.SetRelay(relaynum, senssum, (int)sensorthr);
+                    View.SetRelay(relaynum, sensnum, (int)sensorthr);
                 }
                 var relayunion = _service.GetRelayUnion(relaynum - 1);
                 var relayfunction = _service.GetRelayFunction(relaynum - 1);
@@ -113,10 +113,10 @@ namespace ALVOTIX.Presentation.Presenters
             // for all zones get true or false
             for (int zonenum = 1; zonenum <= 8; zonenum++)
             {
-                for (int senssum = 1; senssum <= 32; senssum++)
+                for (int sensnum = 1; sensnum <= 32; sensnum++)
                 {
-                    bool flag = _service.ZoneContainsSensor(zonenum - 1, senssum - 1);
-                    View.SetZone(zonenum, senssum, flag);
+                    bool flag = _service.ZoneContainsSensor(zonenum - 1, sensnum - 1);
+                    View.SetZone(zonenum, sensnum, flag);
                 }
             }
         }
