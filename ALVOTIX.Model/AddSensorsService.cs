@@ -196,12 +196,11 @@ namespace ALVOTIX.Model
         /// <param name="id">ID сенсора</param>
         public int GetSensorsCount(string id)
         {
-            SensorInfo sinfo;
             try
             {
                 // The lookup is made only to validate the ID; an unknown or duplicated ID throws
                 // instead of returning zero.
-                sinfo = GetSensorInfoByID(id);
+                GetSensorInfoByID(id);
             }
             catch (Exception e)
             {
